@@ -20,6 +20,13 @@ public class DisposableAsParallelCollection<T> : DisposableCollection<T> where T
     /// </summary>
     protected override void DisposeItems(List<Exception> exceptions)
     {
+        if (_parallelProcessor is null)
+        {
+            // The base constructor disposes the items taken so far before this field is set.
+            base.DisposeItems(exceptions);
+            return;
+        }
+
         var lockObject = new object();
         _parallelProcessor.Process(this, item => item.Dispose(exception =>
         {

@@ -1,0 +1,9 @@
+namespace Enterprise.Common.Logging;
+
+public enum EventSeverity
+{
+    Verbose,
+    Information,
+    Warning,
+    Error
+}
