@@ -7,7 +7,7 @@ namespace Enterprise.Common.Localizing
 	/// key and casts the result to string. The key literal decides which resource is read, not the
 	/// method name, so keep the two in step when either is renamed.
 	/// </summary>
-	public static class EnterpriseResourcesStringsResourceProviderHelper 
+	public static partial class EnterpriseResourcesStringsResourceProviderHelper 
 	{
 
 		/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using System.Runtime.Remoting.Messaging;
 
 namespace Enterprise.Common.Localizing
 {

@@ -7,7 +7,7 @@ namespace Enterprise.Common.Localizing
     /// the resource name exactly, because nothing checks it at compile time. A null provider always
     /// throws ArgumentNullException before any lookup.
     /// </summary>
-    public static class ResourcesStringsResourceProviderHelper
+    public static partial class ResourcesStringsResourceProviderHelper
     {
         /// <summary>
         /// Every parameterless method in this class has this shape: null check, lookup by key,

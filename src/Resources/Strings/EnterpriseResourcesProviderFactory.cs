@@ -1,7 +1,5 @@
 using Enterprise.Common.Localizing;
 using Enterprise.Resources.Brand.Invariant;
-using Enterprise.Resources.Brand.Invariant.Properties;
-using Enterprise.Resources.Strings.Properties.generated;
 
 namespace Enterprise.Resources.Strings
 {
@@ -18,8 +16,8 @@ namespace Enterprise.Resources.Strings
 			(
 				new IResourceProviderFactory[] 
 				{
-					new LocalizableResourceProviderFactory(Enterprise.Resources.Strings.Properties.generated.Resources.ResourceManager.BaseName, typeof(Enterprise.Resources.Strings.Properties.generated.Resources).Assembly),
-					new LocalizableResourceProviderFactory(Enterprise.Resources.Brand.Invariant.Properties.Resources.ResourceManager.BaseName, typeof(Enterprise.Resources.Brand.Invariant.Properties.Resources).Assembly),
+					new LocalizableResourceProviderFactory(global::Resources.Strings.Properties.generated.Resources.ResourceManager.BaseName, typeof(global::Resources.Strings.Properties.generated.Resources).Assembly),
+					new LocalizableResourceProviderFactory(global::BrandResources.Invariant.Properties.Resources.ResourceManager.BaseName, typeof(global::BrandResources.Invariant.Properties.Resources).Assembly),
 					new EnterpriseInvariantResourceProviderFactory()
 				}
 			)

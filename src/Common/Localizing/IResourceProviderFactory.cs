@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Localizing
+{
+	public interface IResourceProviderFactory
+	{
+		IResourceProvider CreateResourceProvider();
+	}
+}
