@@ -26,4 +26,22 @@ public static class DisposableExtensions
             onException(exception);
         }
     }
+
+    /// <summary>
+    /// Runs the initializer on a new object and returns the object. If the initializer throws,
+    /// the object is disposed and the exception propagates.
+    /// </summary>
+    public static T InitializeWith<T>(this T item, Action initialize) where T : IDisposable
+    {
+        try
+        {
+            initialize();
+            return item;
+        }
+        catch
+        {
+            item.Dispose();
+            throw;
+        }
+    }
 }

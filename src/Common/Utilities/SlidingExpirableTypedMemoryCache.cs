@@ -14,7 +14,7 @@ namespace Enterprise.Common.Utilities
             _itemCachePolicy = new CacheItemPolicy
             {
                 SlidingExpiration = slidingExpiration,
-                RemovedCallback = arguments => arguments.CacheItem.DisposeIfDisposable()
+                RemovedCallback = arguments => arguments.CacheItem.Value.DisposeIfDisposable()
             };
         }
 

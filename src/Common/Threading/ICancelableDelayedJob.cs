@@ -1,0 +1,6 @@
+namespace Enterprise.Common.Threading;
+
+public interface ICancelableDelayedJob
+{
+    void Cancel();
+}

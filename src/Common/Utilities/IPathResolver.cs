@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Utilities
+{
+    public interface IPathResolver
+    {
+        string Resolve(string path);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Common.Utilities
+{
+    public interface ITemporaryDirectory : IDisposable
+    {
+        string Path { get; }
+    }
+}
