@@ -14,7 +14,7 @@ namespace Enterprise.Common.DatabaseAccess
 	/// The caller supplies and owns the connection on every call; this class neither opens nor
 	/// disposes it.
 	/// </summary>
-	internal class AsyncDatabaseExecuter : IAsyncDatabaseExecuter
+	public class AsyncDatabaseExecuter : IAsyncDatabaseExecuter
 	{
 		private readonly IVerboseLogger _logger;
 

@@ -48,7 +48,7 @@ namespace Enterprise.Common.DatabaseAccess
 		/// </summary>
 		private static object ExecuteScalar(this IDatabaseExecuter executer, string commandText, SqlParameterData[] commandParameters)
 		{
-			return executer.DefaultableExecuteScalar(commandText, commandParameters,
+			return executer.DefaultableExecuteScalar<object>(commandText, commandParameters,
 			                                         () => { throw new InvariantViolationException("null is not a valid result for: " + commandText); });
 		}
 	}

@@ -1,0 +1,6 @@
+namespace Enterprise.Common.DatabaseAccess;
+
+public interface ITransactionScopedThreadConnection : IThreadConnection
+{
+    void Complete();
+}

@@ -1,0 +1,6 @@
+namespace Enterprise.Common.DatabaseAccess;
+
+public interface ITransactionalDatabaseExecuter : IDatabaseExecuter
+{
+    void Complete();
+}
