@@ -100,7 +100,7 @@ public sealed class DatabaseExecuterTests : IDisposable
     [Fact]
     public void Dispose_OfAnExecuterOnAThreadConnection_ReleasesTheThreadConnectionOnly()
     {
-        var factory = new SqliteConnectionFactory(Path.Combine(_folder.Path, "test.db"));
+        var factory = new TestConnectionFactory(() => new SqliteConnection(_connection.ConnectionString));
         using var outer = new ThreadConnection(factory);
 
         using (var executer = factory.CreateDatabaseExecuter())
@@ -114,7 +114,7 @@ public sealed class DatabaseExecuterTests : IDisposable
     [Fact]
     public void ThreadConnections_ShareOneConnectionPerThread_UntilTheLastIsDisposed()
     {
-        var factory = new SqliteConnectionFactory(Path.Combine(_folder.Path, "test.db"));
+        var factory = new TestConnectionFactory(() => new SqliteConnection(_connection.ConnectionString));
         var first = new ThreadConnection(factory);
         var second = new ThreadConnection(factory);
         var connection = first.Connection;
