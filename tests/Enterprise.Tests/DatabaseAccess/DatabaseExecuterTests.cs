@@ -10,6 +10,7 @@ using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Logging;
 using Enterprise.Tests.Utilities;
 using Microsoft.Data.Sqlite;
+using SqlServer;
 using Xunit;
 
 namespace Enterprise.Tests.DatabaseAccess;
@@ -137,6 +138,29 @@ public sealed class DatabaseExecuterTests : IDisposable
         Assert.Equal(ConnectionState.Closed, connection.State);
         using var third = new ThreadConnection(factory);
         Assert.NotSame(connection, third.Connection);
+    }
+
+    [Fact]
+    public void ThreadConnections_AreSharedOnlyWithinOneFactoryAndOneAmbientTransaction()
+    {
+        var a = new TestConnectionFactory(() => new SqlServerConnection(_folder.Path, "A"));
+        var b = new TestConnectionFactory(() => new SqlServerConnection(_folder.Path, "B"));
+        using (var x = a.CreateDatabaseExecuter())
+        using (var y = b.CreateDatabaseExecuter())
+        {
+            Assert.Equal("B", y.Database);
+        }
+
+        using (var outer = a.CreateDatabaseExecuter())
+        {
+            outer.ExecuteNonQuery("CREATE TABLE dbo.N (Value INT)");
+            using (var executer = new TransactionalDatabaseExecuter(new TransactionScopedThreadConnection(a), new TrivialVerboseLogger(_logger)))
+            {
+                executer.ExecuteNonQuery("INSERT INTO dbo.N VALUES (1)");
+            }
+
+            Assert.Equal(0, outer.ExecuteScalar<int>("SELECT COUNT(*) FROM dbo.N"));
+        }
     }
 
     [Fact]
