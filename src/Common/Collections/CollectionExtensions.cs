@@ -165,7 +165,7 @@ public static class CollectionExtensions
                 allItems.ForEach(removeAction);
                 allItems.Clear();
             }
-            else
+            else if (eventArgs.Action != NotifyCollectionChangedAction.Move)
             {
                 // A Replace event carries both new and old items, so both branches run: adds
                 // first, then removes.
@@ -190,7 +190,7 @@ public static class CollectionExtensions
 
     public static ulong Sum(this IEnumerable<ulong> source)
     {
-        return (ulong)source.Select(item => (long)item).Sum();
+        return source.Aggregate(0UL, (total, item) => checked(total + item));
     }
 
     public static IEnumerable<T> Yield<T>(params T[] values) => values;

@@ -102,7 +102,7 @@ public class CollectionExtensionsTests
     }
 
     [Fact]
-    public void SubscribeToCollectionChanged_ResetRemovesEveryItemSeenThroughEvents()
+    public void SubscribeToCollectionChanged_ResetRemovesEveryItemSeenThroughEvents_AndAMoveAddsAndRemovesNothing()
     {
         var source = new ObservableCollection<string> { "before" };
         var added = new List<string>();
@@ -113,12 +113,20 @@ public class CollectionExtensionsTests
         source.Add("a");
         source.Add("b");
         source[2] = "c";
+        source.Move(1, 2);
         source.Remove("a");
         source.Clear();
 
         Assert.Equal(new[] { "a", "b", "c" }, added);
         Assert.Equal(new[] { "b", "a", "c" }, removed);
-        Assert.Equal(5, events);
+        Assert.Equal(6, events);
+    }
+
+    [Fact]
+    public void Sum_OfUnsignedValues_MayPassTheSignedMaximum()
+    {
+        var quarter = ulong.MaxValue / 4 + 1;
+        Assert.Equal(2 * quarter, new[] { quarter, quarter }.Sum());
     }
 
     [Fact]
