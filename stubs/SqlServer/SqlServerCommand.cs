@@ -1,6 +1,6 @@
 // Stand-in for a SQL Server command: part of the SQL Server stand-in (see SqlServerConnection).
 // It runs on SQLite the T-SQL that the project's code sends: BEGIN TRAN and COMMIT TRAN, the
-// sp_getapplock batch of DDL scripts, SELECT TOP n, names in the dbo schema and
+// sp_getapplock calls, SELECT TOP n, names in the dbo schema and
 // OBJECT_ID(name[, type]) for tables.
 using System;
 using System.Data;
@@ -15,7 +15,7 @@ public sealed class SqlServerCommand : SqliteCommand
     private const RegexOptions Options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
     private static readonly Regex BeginTran = new Regex(@"^\s*BEGIN\s+TRAN(SACTION)?\s*;?\s*$", Options);
     private static readonly Regex CommitTran = new Regex(@"^\s*COMMIT\s+TRAN(SACTION)?\s*;?\s*$", Options);
-    private static readonly Regex AppLock = new Regex(@"EXEC\s+@\w+\s*=\s*sp_getapplock\s+@Resource\s*=\s*N?'([^']*)'", Options);
+    private static readonly Regex AppLock = new Regex(@"EXEC\s+(?:@\w+\s*=\s*)?sp_getapplock\s+@Resource\s*=\s*N?'([^']*)'", Options);
     private static readonly Regex SelectTop = new Regex(@"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?\s+(.*?)\s*;?\s*$", Options);
     private static readonly Regex ObjectId = new Regex(@"OBJECT_ID\(\s*([^,)]+?)\s*(,\s*N?'[^']*'\s*)?\)", Options);
     private static readonly Regex DboSchema = new Regex(@"\[?\bdbo\]?\.", Options);

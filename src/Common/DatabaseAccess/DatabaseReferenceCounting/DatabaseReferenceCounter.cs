@@ -21,7 +21,9 @@ public sealed class DatabaseReferenceCounter
             using var databaseExecuter = _databaseConnectionFactory.CreateDatabaseExecuter();
 
             // The first user creates the table with a count of 1, and later calls increment that
-            // row. Both paths run inside one ReadCommitted transaction.
+            // row. Both paths run inside one ReadCommitted transaction, serialised by an exclusive
+            // application lock held until the transaction ends.
+            databaseExecuter.ExecuteNonQuery("EXEC sp_getapplock @Resource = 'dbo.DatabaseReferences', @LockMode = 'Exclusive', @LockOwner = 'Transaction'");
             if (!SqlServerDatabaseUtilities.TableExists(databaseExecuter, "dbo.DatabaseReferences"))
             {
                 databaseExecuter.ExecuteNonQuery("CREATE TABLE dbo.DatabaseReferences (ReferencesCount INT NOT NULL)");
