@@ -59,8 +59,9 @@ namespace Enterprise.Common.Utilities
                     {
                         if (!itemCreated)
                         {
+                            var newItem = createItem();
                             item.DisposeIfDisposable();
-                            item = createItem();
+                            item = newItem;
                             itemCreated = true;
                             itemCreatedSuccessfully = true;
                         }
@@ -69,8 +70,9 @@ namespace Enterprise.Common.Utilities
                             // The flag is cleared before disposal and creation, so if createItem
                             // throws, the provider stays "not created" and the next call retries.
                             itemCreated = false;
+                            var newItem = createItem();
                             item.DisposeIfDisposable();
-                            item = createItem();
+                            item = newItem;
                             itemCreated = true;
                             itemCreatedSuccessfully = true;
                         }
@@ -161,16 +163,18 @@ namespace Enterprise.Common.Utilities
                 {
                     if (!itemCreated)
                     {
+                        var newItem = await createItemAsync();
                         item.DisposeIfDisposable();
-                        item = await createItemAsync();
+                        item = newItem;
                         itemCreated = true;
                         itemCreatedSuccessfully = true;
                     }
                     else if (!checkItem(item))
                     {
                         itemCreated = false;
+                        var newItem = await createItemAsync();
                         item.DisposeIfDisposable();
-                        item = await createItemAsync();
+                        item = newItem;
                         itemCreated = true;
                         itemCreatedSuccessfully = true;
                     }

@@ -67,9 +67,11 @@ public class CachedValueProviderTests
         _failCreation = true;
 
         Assert.Same(first, provider.GetValue());
+        Assert.False(first.Disposed);
         Assert.Equal("creation failed", caught.Message);
         _failCreation = false;
         Assert.Equal(2, provider.GetValue().Number);
+        Assert.True(first.Disposed);
     }
 
     [Fact]
@@ -115,6 +117,7 @@ public class CachedValueProviderTests
         _failCreation = true;
 
         Assert.Same(first, await catching.GetValueAsync());
+        Assert.False(first.Disposed);
         Assert.NotNull(caught);
         await Assert.ThrowsAsync<InvalidOperationException>(() => notCatching.GetValueAsync());
     }
